@@ -1,0 +1,9 @@
+namespace MissileDefense.Entidades
+{
+    using System;
+
+    public interface IUpdatable
+    {
+        void Update(TimeSpan elapsedTime);
+    }
+}
