@@ -285,3 +285,73 @@ namespace MissileDefense.GameLogService {
         }
     }
 }
+
+namespace MissileDefense.GameLogService {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GameStatistics", Namespace="http://schemas.datacontract.org/2004/07/Bravador.Web.DataBravador")]
+    public class GameStatistics : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string NomeGameField;
+        
+        private int QuantidadeField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string NomeGame {
+            get {
+                return this.NomeGameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NomeGameField, value) != true)) {
+                    this.NomeGameField = value;
+                    this.RaisePropertyChanged("NomeGame");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int Quantidade {
+            get {
+                return this.QuantidadeField;
+            }
+            set {
+                if ((this.QuantidadeField.Equals(value) != true)) {
+                    this.QuantidadeField = value;
+                    this.RaisePropertyChanged("Quantidade");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class PegarEstatisticaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public PegarEstatisticaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<MissileDefense.GameLogService.GameStatistics> Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<MissileDefense.GameLogService.GameStatistics>)(this.results[0]));
+            }
+        }
+    }
+}
