@@ -44,7 +44,8 @@ app.MapPost("/GameScoreService.svc", (HttpContext http) => Soap(http, "IGameScor
             var order = arg("orderBy")!.Split(' ', StringSplitOptions.RemoveEmptyEntries);
             var member = typeof(GameScore).GetProperty(order[0], BindingFlags.IgnoreCase | BindingFlags.Public | BindingFlags.Instance)
                 ?? throw new ArgumentException("No GameScore member " + order[0]);
-            var game = scores.Where(s => s.NomeGame == arg("nomegame"));
+            var nomegame = arg("nomegame");
+            var game = scores.Where(s => s.NomeGame == nomegame);
             return (order.Length > 1 && order[1].Equals("desc", StringComparison.OrdinalIgnoreCase)
                 ? game.OrderByDescending(member.GetValue) : game.OrderBy(member.GetValue)).ToList();
         default:
