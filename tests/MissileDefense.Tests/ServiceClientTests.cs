@@ -22,7 +22,6 @@ public sealed class GameServices : IDisposable
         {
             RedirectStandardOutput = true,
         })!;
-        server.OutputDataReceived += (_, _) => { };
         server.BeginOutputReadLine();
         using var http = new HttpClient();
         for (var waited = Stopwatch.StartNew(); ; Thread.Sleep(250))
