@@ -185,9 +185,7 @@ namespace MissileDefense
 
         private double NextValue(double value)
         {
-            double result = rand.Next((int)value);
-
-            return result;
+            return rand.Next((int)value);
         }
 
         private void OnPropertyChanged(string propertyname)
